@@ -7,10 +7,10 @@ namespace WindowsFormsApplication1
     {
         public WBClick(WebBrowser webBrowser)
         {
+            AssignHandle(webBrowser.Handle);
+
             webBrowser.HandleCreated += new EventHandler(OnHandleCreated);
             webBrowser.HandleDestroyed += new EventHandler(OnHandleDestroyed);
-
-            AssignHandle(webBrowser.Handle);
         }
 
         void OnHandleCreated(object sender, EventArgs e)
