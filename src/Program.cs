@@ -9,20 +9,15 @@ namespace WindowsFormsApplication1
         static void Main()
         {
             Form form = new Form();
-            WebBrowser webBrowser = new WebBrowser();
-            webBrowser.Dock = DockStyle.Fill;
+            WebBrowser webBrowser = new WebBrowser { Dock = DockStyle.Fill };
             form.Controls.Add(webBrowser);
-            form.Load += delegate
-            {
-                // Stand-in for the browser engine's page window: Mono's WebBrowser has no engine
-                if (Type.GetType("Mono.Runtime") != null)
-                    webBrowser.Controls.Add(new Panel { Dock = DockStyle.Fill });
+            // Mono's WebBrowser has no engine: a Panel stands in for the page's window
+            if (Type.GetType("Mono.Runtime") != null)
+                webBrowser.Controls.Add(new Panel { Dock = DockStyle.Fill });
 
-                WBClick wbClick = new WBClick(webBrowser);
-                wbClick.MouseDown0 += delegate(object sender, MouseEventArgs e)
-                {
-                    Console.WriteLine("MouseDown0 " + e.Location);
-                };
+            new WBClick(webBrowser).MouseDown0 += delegate(object sender, MouseEventArgs e)
+            {
+                Console.WriteLine("MouseDown0 " + e.Location);
             };
             Application.Run(form);
         }
