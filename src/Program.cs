@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
 
             new WBClick(webBrowser).MouseDown0 += delegate(object sender, MouseEventArgs e)
             {
-                Console.WriteLine("MouseDown0 " + e.Location);
+                Console.WriteLine("MouseDown0 " + e.Button + " " + e.Location);
             };
             Application.Run(form);
         }

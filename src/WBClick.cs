@@ -35,9 +35,11 @@ namespace WindowsFormsApplication1
         {
             const int WM_PARENTNOTIFY = 528;
 
-            if (m.Msg == WM_PARENTNOTIFY)
+            int kind = (short)(long)m.WParam;
+
+            if (m.Msg == WM_PARENTNOTIFY && (kind == 513 || kind == 516 || kind == 519))
             {
-                MouseEventArgs ee = new MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 10, 10, 0);
+                MouseEventArgs ee = new MouseEventArgs(kind == 513 ? MouseButtons.Left : kind == 516 ? MouseButtons.Right : MouseButtons.Middle, 1, (short)(long)m.LParam, (short)((long)m.LParam >> 16), 0);
 
                 OnMouseDown(ee);
             }

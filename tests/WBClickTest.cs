@@ -3,20 +3,22 @@ using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
 {
-    static class WBClickTest
+    class WBClickTest : WBClick
     {
-        static int Main()
+        WBClickTest(WebBrowser webBrowser) : base(webBrowser) { }
+
+        static void Main()
         {
             WebBrowser webBrowser = new WebBrowser();
-            WBClick wbClick = new WBClick(webBrowser);
-            int raised = 0;
-            wbClick.MouseDown0 += delegate { raised++; };
+            WBClickTest wbClick = new WBClickTest(webBrowser);
+            string raised = "";
+            wbClick.MouseDown0 += delegate(object sender, MouseEventArgs e) { raised += e.Button + " " + e.X + "," + e.Y; };
             webBrowser.Controls.Add(new Panel());
-            bool ok = raised == 1;
+            Message m = Message.Create(webBrowser.Handle, 528, (IntPtr)516, (IntPtr)0x70005);
+            wbClick.WndProc(ref m);
             webBrowser.Dispose();
-            ok = ok && wbClick.Handle == IntPtr.Zero;
-            Console.WriteLine(ok ? "1 passed, 0 failed" : "0 passed, 1 failed");
-            return ok ? 0 : 1;
+            if (raised != "Right 5,7" || wbClick.Handle != IntPtr.Zero)
+                throw new Exception("MouseDown0 raised: " + raised);
         }
     }
 }
