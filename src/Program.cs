@@ -15,9 +15,9 @@ namespace WindowsFormsApplication1
             if (Type.GetType("Mono.Runtime") != null)
                 webBrowser.Controls.Add(new Panel { Dock = DockStyle.Fill });
 
-            new WBClick(webBrowser).MouseDown0 += delegate(object sender, MouseEventArgs e)
+            new WBClick(webBrowser).MouseDown += delegate(object sender, MouseEventArgs e)
             {
-                Console.WriteLine("MouseDown0 " + e.Button + " " + e.Location);
+                Console.WriteLine("MouseDown " + e.Button + " " + e.Location);
             };
             Application.Run(form);
         }

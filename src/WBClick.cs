@@ -22,11 +22,11 @@ namespace WindowsFormsApplication1
             ReleaseHandle();
         }
 
-        public event MouseEventHandler MouseDown0;
+        public event MouseEventHandler MouseDown;
 
         public virtual void OnMouseDown(MouseEventArgs e)
         {
-            MouseEventHandler handler = MouseDown0;
+            MouseEventHandler handler = MouseDown;
             if (handler != null)
                 handler(this, e);
         }

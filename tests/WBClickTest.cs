@@ -12,13 +12,13 @@ namespace WindowsFormsApplication1
             WebBrowser webBrowser = new WebBrowser();
             WBClickTest wbClick = new WBClickTest(webBrowser);
             string raised = "";
-            wbClick.MouseDown0 += delegate(object sender, MouseEventArgs e) { raised += e.Button + " " + e.X + "," + e.Y; };
+            wbClick.MouseDown += delegate(object sender, MouseEventArgs e) { raised += e.Button + " " + e.X + "," + e.Y; };
             webBrowser.Controls.Add(new Panel());
             Message m = Message.Create(webBrowser.Handle, 528, (IntPtr)516, (IntPtr)0x70005);
             wbClick.WndProc(ref m);
             webBrowser.Dispose();
             if (raised != "Right 5,7" || wbClick.Handle != IntPtr.Zero)
-                throw new Exception("MouseDown0 raised: " + raised);
+                throw new Exception("MouseDown raised: " + raised);
         }
     }
 }
