@@ -39,9 +39,7 @@ namespace WindowsFormsApplication1
 
             if (m.Msg == WM_PARENTNOTIFY && (kind == 513 || kind == 516 || kind == 519))
             {
-                MouseEventArgs ee = new MouseEventArgs(kind == 513 ? MouseButtons.Left : kind == 516 ? MouseButtons.Right : MouseButtons.Middle, 1, (short)(long)m.LParam, (short)((long)m.LParam >> 16), 0);
-
-                OnMouseDown(ee);
+                OnMouseDown(new MouseEventArgs(kind == 513 ? MouseButtons.Left : kind == 516 ? MouseButtons.Right : MouseButtons.Middle, 1, (short)(long)m.LParam, (short)((long)m.LParam >> 16), 0));
             }
 
             base.WndProc(ref m);
